@@ -208,8 +208,8 @@ global::System.Object
             // its content is asked for below.
             __tagHelperExecutionContext = __tagHelperScopeManager.Begin("form", global::Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "ef8b7e748d38e749e744b0e558094fcc6f0bfc13e0b84f51dc39b3af5197038a6826", async() => {
                 // schedId is rendered as "0" on every page load. Because of the required
-                // attributes, the browser blocks submit until title, description and all fourteen
-                // time inputs are filled. That includes days whose idle box is ticked.
+                // attributes, the browser blocks submit until title, description and the times of
+                // every working day are filled; scheduleDOM frees the times of an idle day.
                 WriteLiteral("\r\n                <div class=\"input-time-holder\">\r\n                    <h4 class=\"label\">Title</h4>\r\n                    <div class=\"input-holder-time\">\r\n                        <div class=\"input-holder\">\r\n                            <div class=\"input-container\">\r\n                                <input type=\"hidden\" id=\"schedId\" class=\"mod-inputs-nw\" placeholder=\"Title\" value=\"0\" />\r\n                                <input type=\"text\" id=\"schedtitle\" class=\"mod-inputs-nw\" placeholder=\"Title\" required />\r\n                            </div>\r\n                        </div>\r\n                    </div>\r\n                </div>\r\n                <div class=\"input-time-holder\">\r\n                    <h4 class=\"label\">Description</h4>\r\n                    <div class=\"input-holder-time\">\r\n                        <div class=\"input-holder\">\r\n                            <div class=\"input-container\">\r\n                                <textarea id=\"scheddescription\" class=\"mod-inputs-nw\" placeholder=\"Description\" style=\"min-hei");
                 WriteLiteral(@"ght: 100px;"" required /></textarea>
                             </div>
