@@ -163,6 +163,7 @@ global::System.Object
 #line hidden
 #nullable disable
             WriteLiteral("</h4>\r\n    </div>\r\n    <div>\r\n");
+            WriteLiteral("        <button type=\"button\" class=\"btn btn-info\" data-toggle=\"modal\" data-target=\"#positionmodal\">Add Position</button>\r\n");
             // data-backdrop="static" and data-keyboard="false" stop clicks outside and the Escape
             // key from closing the modal. Only the x button and the Cancel link, through
             // data-dismiss, close it.
