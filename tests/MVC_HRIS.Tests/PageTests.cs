@@ -14,7 +14,8 @@ namespace MVC_HRIS.Tests
         }
 
         // Each page renders its view inside the layout, with the markup its job starts from, and
-        // every element that its scripts read by id is on the page.
+        // every element that its scripts read by id is on the page, and no id in its markup repeats
+        // (the Filing page renders the leave type form twice).
         [Theory]
         [InlineData("/", "Dashboard", "id=\"add-payroll-form\"")]
         [InlineData("/Schedule", "Schedule", "id=\"add-schedule-form\"")]
@@ -32,6 +33,8 @@ namespace MVC_HRIS.Tests
             {
                 Assert.Contains($"id=\"{read.Groups[1].Value}\"", html);
             }
+            var ids = Regex.Matches(Regex.Replace(html, "<script.*?</script>", "", RegexOptions.Singleline), " id=\"([^\"]+)\"").Select(m => m.Groups[1].Value);
+            Assert.Empty(ids.GroupBy(id => id).Where(g => g.Count() > 1).Select(g => g.Key));
         }
     }
 }
