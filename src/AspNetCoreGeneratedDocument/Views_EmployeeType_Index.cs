@@ -67,10 +67,10 @@ using MVC_HRIS.Data;
   
     ViewData["Title"] = "Employee Type";
     Layout = "~/Views/Shared/_Layout.cshtml";
-    string p = "";
+    string message = "";
     if (ViewData["Message"] != null)
     {
-        p = ViewData["Message"].ToString();
+        message = ViewData["Message"].ToString();
     }
 
 #line default

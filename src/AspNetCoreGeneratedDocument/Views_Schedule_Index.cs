@@ -148,11 +148,11 @@ global::System.Object
     // Must be set before the heading below reads it back; ToString on a missing entry would throw.
     ViewData["Title"] = "Schedule";
     Layout = "~/Views/Shared/_Layout.cshtml";
-    string p = "";
+    string message = "";
     // Message is only read when present, so ToString is never called on null.
     if (ViewData["Message"] != null)
     {
-        p = ViewData["Message"].ToString();
+        message = ViewData["Message"].ToString();
     }
 
 

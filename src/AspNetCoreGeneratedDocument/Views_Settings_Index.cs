@@ -145,11 +145,11 @@ global::System.Object
     // Must be set before the heading reads it back below.
     ViewData["Title"] = "Settings";
     Layout = "~/Views/Shared/_Layout.cshtml";
-    string p = "";
+    string message = "";
     // Message is only read when present, so ToString is never called on null.
     if (ViewData["Message"] != null)
     {
-        p = ViewData["Message"].ToString();
+        message = ViewData["Message"].ToString();
     }
 
 #line default
